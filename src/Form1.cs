@@ -29,7 +29,7 @@ namespace QUALEVEX.DNN.PAUploader.DesktopClient2
 		}
 		protected override void Dispose(bool disposing)
 		{
-			if (disposing && (object)components != null)
+			if (disposing && components != null)
 				components.Dispose();
 			base.Dispose(disposing);
 		}
